@@ -92,7 +92,7 @@ namespace Skype2HTML
             {
                 // The group name is used raw as the file name. Any exception from the write shows
                 // this same prompt, not only a missing folder.
-                File.WriteAllText(this.DirectoryPath + "\\" + this.TextBox_GroupName.Text + ".html", this.Converted);
+                File.WriteAllText(Path.Combine(this.DirectoryPath, this.TextBox_GroupName.Text + ".html"), this.Converted);
             }
             catch
             {

@@ -47,6 +47,7 @@ namespace Skype2HTML.Tests
         public void ConvertButtonSavesEachLineByItsPattern()
         {
             string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            string file = Path.Combine(folder, "A&B.html");
             Directory.CreateDirectory(folder);
             using (Main main = new Main())
             {
@@ -63,7 +64,7 @@ namespace Skype2HTML.Tests
                 Button convert = (Button)main.Controls["Button_Convert"];
 
                 convert.PerformClick();
-                string page = File.ReadAllText(Path.Combine(folder, "A&B.html"));
+                string page = File.ReadAllText(file);
                 convert.PerformClick();
 
                 Assert.Contains("<title>A&amp;B</title>", page);
@@ -73,7 +74,7 @@ namespace Skype2HTML.Tests
                 Assert.Contains("<p class=\"chat deleted\"><span class=\"user\">B</span> : <span class=\"message\">gone</span> - <span class=\"time\">[13:56:02]の発言を[13:58:00]に削除しました</span></p>\n", page);
                 Assert.Contains("<p class=\"message\">just text</p>\n", page);
                 Assert.Equal(5, page.Split(new[] { "<p " }, StringSplitOptions.None).Length - 1);
-                Assert.Equal(page, File.ReadAllText(Path.Combine(folder, "A&B.html")));
+                Assert.Equal(page, File.ReadAllText(file));
             }
             Directory.Delete(folder, true);
         }

@@ -90,13 +90,13 @@ namespace Skype2HTML
             //保存
             try
             {
-                // The group name is used raw as the file name. Any exception from the write shows
-                // this same prompt, not only a missing folder.
+                // The group name is used raw as the file name. With no folder chosen this asks for
+                // one; any other failure shows its own message.
                 File.WriteAllText(Path.Combine(this.DirectoryPath, this.TextBox_GroupName.Text + ".html"), this.Converted);
             }
-            catch
+            catch (Exception ex)
             {
-                MessageBox.Show("「参照...」をクリックして保存先を指定してください。", "Skype2HTML", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(this.DirectoryPath == null ? "「参照...」をクリックして保存先を指定してください。" : ex.Message, "Skype2HTML", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             //初期化
             this.Converting = "";
@@ -116,28 +116,28 @@ namespace Skype2HTML
                 if (this.Converting != "")//1行ずつやる
                 {
                     //発言　時間付き　例：[yyyy/mm/dd 13:55:41] ユーザー : メッセージ
-                    if (Regex.IsMatch(this.Converting, @"(\[\d\d\d\d.\d\d.\d\d\s\d\d:\d\d:\d\d\]|\[\d\d:\d\d:\d\d\]|\[\d:\d\d:\d\d\]|\[\d\d\d\d.\d\d.\d\d\s\d:\d\d:\d\d\])\s(.*):\s(.*)"))
+                    if (Regex.IsMatch(this.Converting, @"(\[\d\d\d\d.\d\d.\d\d\s\d\d:\d\d:\d\d\]|\[\d\d:\d\d:\d\d\]|\[\d:\d\d:\d\d\]|\[\d\d\d\d.\d\d.\d\d\s\d:\d\d:\d\d\])\s(.*?):\s(.*)"))
                     {
-                        Regex regex = new Regex(@"(\[\d\d\d\d.\d\d.\d\d\s\d\d:\d\d:\d\d\]|\[\d\d:\d\d:\d\d\]|\[\d:\d\d:\d\d\]|\[\d\d\d\d.\d\d.\d\d\s\d:\d\d:\d\d\])\s(.*):\s(.*)");
+                        Regex regex = new Regex(@"(\[\d\d\d\d.\d\d.\d\d\s\d\d:\d\d:\d\d\]|\[\d\d:\d\d:\d\d\]|\[\d:\d\d:\d\d\]|\[\d\d\d\d.\d\d.\d\d\s\d:\d\d:\d\d\])\s(.*?):\s(.*)");
                         // Split puts any text before the match at index 0, then the groups at 1 to
                         // 3. For "[13:55:41] A: hi" that gives time "[13:55:41]", user "A",
-                        // message "hi". The greedy user group ends at the last ": ".
+                        // message "hi". The user group ends at the first ": ".
                         string[] analyze = regex.Split(Converting); // 解析
                         this.Converted += "<p class=\"chat\"><span class=\"time\">" + WebUtility.HtmlEncode(analyze[1]) + "</span> - <span class=\"user\">" + WebUtility.HtmlEncode(analyze[2]) + "</span> : <span class=\"message\">" + WebUtility.HtmlEncode(analyze[3]) + "</span></p>\n"; // 保存
                     }
                     //削除か編集
-                    else if (Regex.IsMatch(this.Converting, @"\[(.*)\s\|\s(.*)を編集しました\]\s(.*):\s(.*)"))
+                    else if (Regex.IsMatch(this.Converting, @"\[(.*)\s\|\s(.*)を編集しました\]\s(.*?):\s(.*)"))
                     {
                         //編集
-                        Regex regex = new Regex(@"\[(.*)\s\|\s(.*)を編集しました\]\s(.*):\s(.*)");
+                        Regex regex = new Regex(@"\[(.*)\s\|\s(.*)を編集しました\]\s(.*?):\s(.*)");
                         // Groups are 1 the old time, 2 the new time, 3 the user, 4 the message.
                         string[] analyze = regex.Split(Converting); // 解析
                         this.Converted += "<p class=\"chat edited\"><span class=\"user\">" + WebUtility.HtmlEncode(analyze[3]) + "</span> : <span class=\"message\">" + WebUtility.HtmlEncode(analyze[4]) + "</span> - <span class=\"time\">[" + WebUtility.HtmlEncode(analyze[1]) + "]の発言を[" + WebUtility.HtmlEncode(analyze[2]) + "]に編集しました</span></p>\n"; // 保存
                     }
-                    else if (Regex.IsMatch(this.Converting, @"\[(.*)\s\|\s(.*)を削除しました\]\s(.*):\s(.*)"))
+                    else if (Regex.IsMatch(this.Converting, @"\[(.*)\s\|\s(.*)を削除しました\]\s(.*?):\s(.*)"))
                     {
                         //削除
-                        Regex regex = new Regex(@"\[(.*)\s\|\s(.*)を削除しました\]\s(.*):\s(.*)");
+                        Regex regex = new Regex(@"\[(.*)\s\|\s(.*)を削除しました\]\s(.*?):\s(.*)");
                         string[] analyze = regex.Split(Converting); // 解析
                         this.Converted += "<p class=\"chat deleted\"><span class=\"user\">" + WebUtility.HtmlEncode(analyze[3]) + "</span> : <span class=\"message\">" + WebUtility.HtmlEncode(analyze[4]) + "</span> - <span class=\"time\">[" + WebUtility.HtmlEncode(analyze[1]) + "]の発言を[" + WebUtility.HtmlEncode(analyze[2]) + "]に削除しました</span></p>\n"; // 保存
                     }
